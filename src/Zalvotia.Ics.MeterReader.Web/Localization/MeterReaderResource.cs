@@ -1,0 +1,3 @@
+namespace Zalvotia.Ics.MeterReader.Localization;
+
+public class MeterReaderResource;

@@ -1,0 +1,5 @@
+using Volo.Abp.Modularity;
+
+namespace Zalvotia.Ics.MeterReader.Web;
+
+public class WebSharedMeterReaderWebModule : AbpModule;
