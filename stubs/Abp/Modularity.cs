@@ -4,7 +4,7 @@ using Volo.Abp.UI.Navigation;
 namespace Volo.Abp.Modularity;
 
 [AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
-public class DependsOnAttribute(params Type[] dependedTypes) : Attribute { public Type[] DependedTypes { get; } = dependedTypes; }
+public class DependsOnAttribute : Attribute { public DependsOnAttribute(params Type[] dependedTypes) { } }
 
 public record ServiceConfigurationContext(IServiceCollection Services);
 
