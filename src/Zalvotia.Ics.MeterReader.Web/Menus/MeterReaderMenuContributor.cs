@@ -19,8 +19,7 @@ public class MeterReaderMenuContributor : IMenuContributor
         var l = context.GetLocalizer<MeterReaderResource>();
 
         var group = new ApplicationMenuItem("MeterReader", l["Menu:MeterReader"]);
-        var meterReaderRecord = await context.IsGrantedAsync("MeterReader.MeterReaderRecord");
-        if (meterReaderRecord)
+        if (await context.IsGrantedAsync("MeterReader.MeterReaderRecord"))
         {
             group.AddItem(new ApplicationMenuItem(
                 "MeterReader.MeterReaderRecord", l["Menu:MeterReaderRecord"], "/MeterReader/Records/MeterReaderRecord")
